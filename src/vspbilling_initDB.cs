@@ -1,0 +1,72 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+using GALREVAN.ZalroLio.DB;
+
+#nullable disable
+
+namespace GALREVAN.ZalroLio.DB.Migrations
+{
+    public partial class vspbilling_initDB : Migration
+    {
+        /// <summary>
+        /// Runs when the database is rolled back past this migration; each dropped table takes all
+        /// its rows with it.
+        /// </summary>
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            // SQL Server refuses to drop a table that a foreign key still references, so any
+            // referencing table must come before the table it points to when these calls are
+            // reordered.
+            migrationBuilder.DropTable("BillingPeriod");
+
+            migrationBuilder.DropTable("CustomerExtended");
+
+            migrationBuilder.DropTable("CustomerProfile");
+
+            migrationBuilder.DropTable("ListFeeDetails");
+
+            migrationBuilder.DropTable("ListFees");
+
+            migrationBuilder.DropTable("ProductConfig");
+
+            migrationBuilder.DropTable("Promotion");
+
+            migrationBuilder.DropTable("PromotionMapProductTemplate");
+
+            migrationBuilder.DropTable("PromotionMapProductTemplateCategory");
+
+            migrationBuilder.DropTable("PromotionMapResPartner");
+
+            migrationBuilder.DropTable("PromotionMapResPartnerCategory");
+
+            migrationBuilder.DropTable("PromotionMapSubscription");
+
+            migrationBuilder.DropTable("PromotionMapSubscriptionCategory");
+
+            migrationBuilder.DropTable("SubscriptionFees");
+
+            migrationBuilder.DropTable("Subscriptions");
+
+            migrationBuilder.DropTable("Transaction");
+
+            migrationBuilder.DropTable("TransactionFee");
+
+            migrationBuilder.DropTable("TransactionInmC");
+
+            migrationBuilder.DropTable("TransactionKDDI");
+
+            migrationBuilder.DropTable("TransactionSingtel");
+
+            migrationBuilder.DropTable("TransactionStaging");
+
+            migrationBuilder.DropTable("TransactionVizada");
+
+            migrationBuilder.DropTable("TransactionVizadaStaging");
+
+            migrationBuilder.DropTable("TransactionVT02");
+
+            migrationBuilder.DropTable("TransactionVTDTB");
+
+            migrationBuilder.DropTable("UnlockLedgers");
+        }
+    }
+}
