@@ -7,8 +7,6 @@ using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 
 namespace GALREVAN.ZalroLio.DB.Migrations
 {
-    [DbContext(typeof(ZalroLioDbContext))]
-    [Migration("20260609091919_AddOldStartDateToSubscriptionFeeExtensions")]
     public partial class AddOldStartDateToSubscriptionFeeExtensions : Migration
     {
     }

@@ -5,6 +5,8 @@ using Microsoft.EntityFrameworkCore.Infrastructure;
 
 namespace GALREVAN.ZalroLio.DB.Migrations
 {
+    [DbContext(typeof(ZalroLioDbContext))]
+    [Migration("20260415000000_AddSubscriptionLogsTable")]
     public partial class AddSubscriptionLogsTable : Migration
     {
     }

@@ -1,5 +1,6 @@
 #pragma warning disable CA1814 // Prefer jagged arrays over multidimensional
 
+using System;
 using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
@@ -11,6 +12,23 @@ namespace GALREVAN.ZalroLio.DB.Migrations
 {
     public partial class AddSubscriptionLogsTable : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.CreateIdOnlyTables("SubscriptionLogs");
+
+            migrationBuilder.CreateTable(
+                name: "SubscriptionFeeLogs",
+                columns: table => new
+                {
+                    Id = table.Column<Guid>(type: "uniqueidentifier", nullable: false),
+                    LockDate = table.Column<DateTime>(type: "datetime2", nullable: true)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_SubscriptionFeeLogs", x => x.Id);
+                });
+        }
 
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)

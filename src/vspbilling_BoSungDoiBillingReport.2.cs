@@ -1,4 +1,5 @@
 #pragma warning disable CA1814 // Prefer jagged arrays over multidimensional
+using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 
 #nullable disable
@@ -6,6 +7,8 @@ using Microsoft.EntityFrameworkCore.Migrations;
 namespace GALREVAN.ZalroLio.DB.Migrations
 {
     /// <inheritdoc />
+    [DbContext(typeof(ZalroLioDbContext))]
+    [Migration("20250415000000_vspbilling_BoSungDoiBillingReport")]
     public partial class vspbilling_BoSungDoiBillingReport : Migration
     {
     }

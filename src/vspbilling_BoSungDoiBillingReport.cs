@@ -8,6 +8,48 @@ namespace GALREVAN.ZalroLio.DB.Migrations
     public partial class vspbilling_BoSungDoiBillingReport : Migration
     {
         /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.CreateIdOnlyTables("BillingReport");
+
+            migrationBuilder.AddColumn<string>(
+                name: "Address",
+                table: "OrderReconciliation",
+                type: "nvarchar(max)",
+                nullable: true);
+
+            migrationBuilder.AddColumn<string>(
+                name: "InvoiceAddress",
+                table: "OrderReconciliation",
+                type: "nvarchar(max)",
+                nullable: true);
+
+            migrationBuilder.AddColumn<string>(
+                name: "InvoiceCustomerName",
+                table: "OrderReconciliation",
+                type: "nvarchar(max)",
+                nullable: true);
+
+            migrationBuilder.AlterColumn<string>(
+                name: "CustomerName",
+                table: "OrderReconciliation",
+                type: "nvarchar(200)",
+                maxLength: 200,
+                nullable: true,
+                oldClrType: typeof(string),
+                oldType: "nvarchar(200)",
+                oldMaxLength: 200);
+
+            migrationBuilder.DropColumn(
+                name: "IsInvoicedPaymentSuccess",
+                table: "OrderReconciliation");
+
+            migrationBuilder.DropColumn(
+                name: "IsOrderPaymentSuccess",
+                table: "OrderReconciliation");
+        }
+
+        /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {
             // Dropping BillingReport and the three address and invoice-name columns discards their

@@ -1,3 +1,4 @@
+using System;
 using Microsoft.EntityFrameworkCore.Migrations;
 
 #nullable disable
@@ -7,6 +8,30 @@ namespace GALREVAN.ZalroLio.DB.Migrations
     /// <inheritdoc />
     public partial class vspbilling_BoSungDoiSoatCNS : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.CreateTable(
+                name: "OrderReconciliation",
+                columns: table => new
+                {
+                    Id = table.Column<Guid>(type: "uniqueidentifier", nullable: false),
+                    CustomerName = table.Column<string>(type: "nvarchar(200)", maxLength: 200, nullable: false),
+                    IsInvoicedPaymentSuccess = table.Column<bool>(type: "bit", nullable: false),
+                    IsOrderPaymentSuccess = table.Column<bool>(type: "bit", nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_OrderReconciliation", x => x.Id);
+                });
+
+            migrationBuilder.AddColumn<decimal>(
+                name: "AMOUNT_CALCULATE",
+                table: "BillingPeriod",
+                type: "decimal(18,2)",
+                nullable: true);
+        }
+
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {

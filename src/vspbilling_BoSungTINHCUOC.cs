@@ -81,5 +81,21 @@ namespace GALREVAN.ZalroLio.DB.Migrations
                     table.PrimaryKey("PK_TransactionINMQLT", x => x.Id);
                 });
         }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropTable(
+                name: "TransactionINMQLT");
+
+            migrationBuilder.DropColumn(
+                name: "CustomerProfile",
+                table: "Customer");
+
+            migrationBuilder.CreateIdOnlyTables(
+                "Promotion", "PromotionMapProductTemplate", "PromotionMapProductTemplateCategory",
+                "PromotionMapResPartner", "PromotionMapResPartnerCategory",
+                "PromotionMapSubscription", "PromotionMapSubscriptionCategory");
+        }
     }
 }

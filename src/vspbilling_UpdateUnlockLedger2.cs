@@ -10,5 +10,16 @@ namespace GALREVAN.ZalroLio.DB.Migrations
     [Migration("20250812100815_vspbilling_UpdateUnlockLedger2")]
     public partial class vspbilling_UpdateUnlockLedger2 : Migration
     {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+
+        }
     }
 }

@@ -1,3 +1,4 @@
+using System;
 using Microsoft.EntityFrameworkCore.Migrations;
 using GALREVAN.ZalroLio.DB;
 
@@ -7,6 +8,34 @@ namespace GALREVAN.ZalroLio.DB.Migrations
 {
     public partial class vspbilling_initDB : Migration
     {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.CreateIdOnlyTables(
+                "BillingPeriod", "CustomerExtended", "CustomerProfile", "ListFeeDetails",
+                "ListFees", "ProductConfig", "Promotion", "PromotionMapProductTemplate",
+                "PromotionMapProductTemplateCategory", "PromotionMapResPartner",
+                "PromotionMapResPartnerCategory", "PromotionMapSubscription",
+                "PromotionMapSubscriptionCategory");
+
+            migrationBuilder.CreateTable(
+                name: "SubscriptionFees",
+                columns: table => new
+                {
+                    Id = table.Column<Guid>(type: "uniqueidentifier", nullable: false),
+                    LockDate = table.Column<DateTime>(type: "datetime2", nullable: true)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_SubscriptionFees", x => x.Id);
+                });
+
+            migrationBuilder.CreateIdOnlyTables(
+                "Subscriptions", "Transaction", "TransactionFee", "TransactionInmC",
+                "TransactionKDDI", "TransactionSingtel", "TransactionStaging", "TransactionVizada",
+                "TransactionVizadaStaging", "TransactionVT02", "TransactionVTDTB", "UnlockLedgers",
+                "Customer");
+        }
+
         /// <summary>
         /// Runs when the database is rolled back past this migration; each dropped table takes all
         /// its rows with it.
@@ -67,6 +96,8 @@ namespace GALREVAN.ZalroLio.DB.Migrations
             migrationBuilder.DropTable("TransactionVTDTB");
 
             migrationBuilder.DropTable("UnlockLedgers");
+
+            migrationBuilder.DropTable("Customer");
         }
     }
 }

@@ -1,0 +1,11 @@
+using System;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace GALREVAN.ZalroLio.Entities.CustomerProfileExtended
+{
+    [Table("CustomerExtended")]
+    public class CustomerProfileExtendedEntity
+    {
+        public Guid Id { get; set; }
+    }
+}
