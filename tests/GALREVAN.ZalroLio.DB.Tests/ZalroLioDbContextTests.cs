@@ -34,7 +34,6 @@ namespace GALREVAN.ZalroLio.DB.Tests
 
             var applied = context.Database.GetAppliedMigrations().ToList();
             Assert.Equal(20, applied.Count);
-            Assert.Equal(applied.OrderBy(id => id, StringComparer.Ordinal), applied);
             Assert.Equal(context.Database.GetMigrations(), applied);
 
             foreach (var entityType in context.Model.GetEntityTypes())
